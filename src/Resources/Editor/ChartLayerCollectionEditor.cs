@@ -1,0 +1,32 @@
+using System;
+using System.Windows.Forms;
+using System.ComponentModel;
+
+namespace Infragistics.UltraChart.Resources.Editor 
+{
+    using Infragistics.UltraChart.Resources.Appearance;
+    using Infragistics.UltraChart.Shared.Styles;
+
+    /// <summary>
+    /// ChartLayerCollectionEditor.
+    /// </summary>
+    internal sealed class ChartLayerCollectionEditor : ChartCollectionEditorBase
+    {
+        protected override Type CollectionEditorFormType
+        {
+            get
+            {
+                return typeof(ChartLayerCollectionEditorForm);
+            }
+        }
+
+        protected override string CollectionPropertyName
+        {
+            get
+            {
+                // A plain string: it must match the collection property's name exactly.
+                return "ChartLayers";
+            }
+        }
+    }
+}
