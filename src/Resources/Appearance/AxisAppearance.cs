@@ -8,15 +8,10 @@ using System.Reflection;
 
 using System.Web.UI;
 
-using Infragistics.Shared;
 using Infragistics.UltraChart.Core;
-using Infragistics.UltraChart.Core.Layers;
 using Infragistics.UltraChart.Core.Primitives;
 using Infragistics.UltraChart.Resources.Appearance;
-using Infragistics.UltraChart.Resources.Appearance.Compatibility;
 using Infragistics.UltraChart.Shared;
-using Infragistics.UltraChart.Shared.Events;
-using Infragistics.UltraChart.Shared.Settings;
 using Infragistics.UltraChart.Shared.Styles;
 
 

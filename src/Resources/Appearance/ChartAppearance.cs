@@ -1,7 +1,6 @@
 using System;
 using System.Web.UI;
 using System.Reflection;
-using Infragistics.UltraChart.Version;
 using Infragistics.UltraChart.Core;
 using Infragistics.UltraChart.Shared.Styles;
 

@@ -1,9 +1,5 @@
-using Infragistics.Shared;
 using Infragistics.UltraChart.Data.Series;
 using Infragistics.UltraChart.Shared.Styles;
-using Infragistics.UltraChart.Core.Layers;
-using Infragistics.UltraChart.Data.SFData;
-using Infragistics.UltraChart.Graphics;
 using System.ComponentModel;
 using System.Web.UI;
 

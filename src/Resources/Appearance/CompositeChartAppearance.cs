@@ -3,12 +3,8 @@ using System.Web.UI;
 
 using Infragistics.UltraChart.Data;
 using Infragistics.UltraChart.Core;
-using Infragistics.UltraChart.Graphics;
 using Infragistics.UltraChart.Shared.Styles;
 using Infragistics.UltraChart.Data.Series;
-using Infragistics.UltraChart.Core.Layers;
-using Infragistics.UltraChart.Shared.Events;
-using Infragistics.Shared;
 
 namespace Infragistics.UltraChart.Resources.Appearance
 {

@@ -8,7 +8,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using Infragistics.UltraChart.Core;
 using Infragistics.UltraChart.Core.Primitives;
-using Infragistics.UltraChart.Core.Layout;
 using Infragistics.UltraChart.Shared.Styles;
 using System.ComponentModel.Design.Serialization;
 using System.Web.UI;
@@ -43,18 +42,45 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		}
 
 		/// <summary>
-		/// Resolves the parent primitive to a point and defers to the point overload inherited from
-		/// Annotation.
+		/// Resolves the parent primitive to a point and defers to the point overload below.
 		/// </summary>
 		public override void RenderAnnotation( SceneGraph scene, Primitive parent )
 		{
 			Point renderPoint = GetRenderPointFromParent(parent);
 			RenderAnnotation( scene, renderPoint );
 		}
+
+		/// <summary>
+		/// Adds the ellipse centred on the point, painted with PE, and the text inside it. A
+		/// Width or Height of -1 takes the size of the text in the TextStyle font plus a margin.
+		/// </summary>
+		public override void RenderAnnotation( SceneGraph scene, Point renderPoint )
+		{
+			int width = this.Width;
+			int height = this.Height;
+			if ( width == -1 || height == -1 )
+			{
+				Size textSize = TextRenderer.MeasureText( this.Text == null ? "" : this.Text, this.TextStyle.Font );
+				if ( width == -1 )
+					width = textSize.Width + 2 * TextMargin;
+				if ( height == -1 )
+					height = textSize.Height + 2 * TextMargin;
+			}
+
+			Rectangle rect = new Rectangle( renderPoint.X - width / 2, renderPoint.Y - height / 2, width, height );
+			Ellipse ellipse = new Ellipse( rect );
+			ellipse.PE = this.PE;
+			scene.Add( ellipse );
+
+			if ( this.Text != null && this.Text.Length > 0 )
+				scene.Add( new Infragistics.UltraChart.Core.Primitives.Text( rect, this.Text, this.TextStyle ) );
+		}
+
+		private const int TextMargin = 5;
  
 
 		/// <summary>
-		/// -1 is the default and is serialized as such; nothing in this class turns -1 into a size.
+		/// -1 is the default and is serialized as such; RenderAnnotation then sizes the ellipse to its text.
 		/// </summary>
 		[LocalizedDescription("SR_310")]
 		[DefaultValue(-1)]

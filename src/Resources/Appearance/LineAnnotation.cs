@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Infragistics.UltraChart.Core;
-using Infragistics.UltraChart.Core.Layout;
 using Infragistics.UltraChart.Core.Primitives;
 using Infragistics.UltraChart.Shared.Styles;
 using System.Drawing;

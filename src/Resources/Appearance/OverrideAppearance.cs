@@ -4,7 +4,6 @@ using Infragistics.UltraChart.Resources.Appearance;
 using System.ComponentModel;
 using System.Drawing.Design;
 using System.ComponentModel.Design.Serialization;
-using Infragistics.UltraChart.Graphics;
 using System.Web.UI;
 
 namespace Infragistics.UltraChart.Resources.Appearance

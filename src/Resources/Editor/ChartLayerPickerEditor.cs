@@ -1,4 +1,3 @@
-using Infragistics.UltraChart.Core.Layers;
 using Infragistics.UltraChart.Resources.Appearance;
 
 #region Using directives

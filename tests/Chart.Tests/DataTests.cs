@@ -1,0 +1,16 @@
+using System;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Chart.Tests
+{
+	public class DataTests
+	{
+		[Fact]
+		public void Placeholder()
+		{
+			Assert.True(true);
+		}
+	}
+}
