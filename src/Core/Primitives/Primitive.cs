@@ -55,13 +55,23 @@ namespace Infragistics.UltraChart.Core.Primitives
 	{
 		public ChartImage(Image image, Rectangle rect)
 		{
-			this.Image = image;
+			this.image = image;
 			this.rect = rect;
 		}
-
-		public Image Image;
-		public ImageFitStyle FitStyle = ImageFitStyle.StretchedFit;
+		private Image image;
 		private Rectangle rect;
+
+		public Image Image
+		{
+			get { return this.image; }
+		}
+
+		public ImageFitStyle FitStyle
+		{
+			get { return this.fitStyle; }
+			set { this.fitStyle = value; }
+		}
+		private ImageFitStyle fitStyle = ImageFitStyle.StretchedFit;
 
 		public override Rectangle Bounds
 		{

@@ -41,13 +41,12 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		}
 
 		/// <summary>
-		/// Height is subtracted from X and Width from Y; with both defaults at 25 the result
-		/// matches LineAnnotation.
+		/// Width is subtracted from X and Height from Y, as in LineAnnotation.
 		/// </summary>
 		public override void RenderAnnotation(SceneGraph scene, Point renderPoint)
 		{
-			int x = renderPoint.X - this.DefaultOffsetHeight;
-			int y = renderPoint.Y - this.DefaultOffsetWidth;
+			int x = renderPoint.X - this.DefaultOffsetWidth;
+			int y = renderPoint.Y - this.DefaultOffsetHeight;
 
 			Point offsetPoint = new Point( x, y );
 			RenderAnnotation( scene, renderPoint, offsetPoint );
@@ -234,9 +233,10 @@ namespace Infragistics.UltraChart.Resources.Appearance
 					}
 					catch ( ArgumentException argEx )
 					{
-						// Load failures raised by Image itself become an InvalidOperationException
-						// with a localized message; other ArgumentExceptions are rethrown.
-						if (argEx.TargetSite != null && argEx.TargetSite.DeclaringType == typeof(Image))
+						// Load failures raised by the imaging code (System.Drawing) become an
+						// InvalidOperationException with a localized message; other
+						// ArgumentExceptions are rethrown.
+						if (argEx.TargetSite != null && argEx.TargetSite.DeclaringType.Assembly == typeof(Image).Assembly)
 							throw new InvalidOperationException(SR.GetString("SR_372"));
 						throw argEx;
 					}
@@ -244,7 +244,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 					{
 						// Image.FromFile reports unreadable image formats as OutOfMemoryException,
 						// so that case is converted the same way.
-						if (memEx.TargetSite != null && memEx.TargetSite.DeclaringType == typeof(Image))
+						if (memEx.TargetSite != null && memEx.TargetSite.DeclaringType.Assembly == typeof(Image).Assembly)
 							throw new InvalidOperationException(SR.GetString("SR_372"));
 						throw memEx;
 					}
