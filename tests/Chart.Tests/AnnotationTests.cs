@@ -49,7 +49,7 @@ namespace Chart.Tests
 			empty.Height = 10;
 			SceneGraph noText = new SceneGraph();
 			empty.RenderAnnotation(noText, new Point(0, 0));
-			Assert.Equal(1, noText.Count);
+			Assert.Single(noText);
 		}
 
 		private class PointTolerance : System.Collections.Generic.IEqualityComparer<Point>

@@ -39,7 +39,7 @@ namespace Chart.Tests
 				DataPointCollection copy = collection.Clone();
 
 				Assert.Equal(collection.GetType(), copy.GetType());
-				Assert.Equal(1, copy.Count);
+				Assert.Single(copy);
 				DataPointBase cloned = (DataPointBase)((IList)copy)[0];
 				Assert.NotSame(original, cloned);
 				Assert.Equal(original.GetType(), cloned.GetType());
@@ -173,7 +173,7 @@ namespace Chart.Tests
 			CandleSeries series = new CandleSeries();
 
 			Assert.Throws<FormatException>(() => series.DataBind(table, "Close", "Date", "High", "Low", "Open", "Volume"));
-			Assert.Equal(1, series.Points.Count);
+			Assert.Single(series.Points);
 		}
 
 		[Fact]

@@ -67,8 +67,9 @@ namespace Infragistics.UltraChart.Resources.Editor
 						_designForm.AcceptButton = ctlOk;
 						ctlOk.Dock = DockStyle.Bottom;
 						_designForm.Text = SR.GetString("SR_20053_2");
-						// Force window handle create
-						_designForm.Show();
+						// Force window handle create without showing the form: a form shown before
+						// ShowDialog stays disabled in the dialog under Mono.
+						_designForm.CreateControl();
 						// Zero opacity keeps the handle-created form invisible while controls are
 						// added and the selection is set.
 						_designForm.Opacity = 0;
