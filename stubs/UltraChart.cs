@@ -53,6 +53,16 @@ namespace Infragistics.Win.UltraWinChart
 		}
 		private TooltipsAppearance tooltips = new TooltipsAppearance();
 
+		/// <summary>
+		/// The image file the chart is rendered to; the SVG writer puts its file beside it.
+		/// </summary>
+		public string ImageFileName
+		{
+			get { return this.imageFileName; }
+			set { this.imageFileName = value; }
+		}
+		private string imageFileName = "chart.png";
+
 		public void Invalidate(CacheLevel level)
 		{
 			this.Invalidate();

@@ -51,7 +51,9 @@ namespace Infragistics.UltraChart.Render
 		// ------------------------------------------------------------------------
 		internal void SetPrimitiveValues(Primitive primitive)
 		{
-			throw new NotSupportedException();
+			// Read by the element writer (the tooltip) and by OpenSection (the anchor).
+			this.toolTipsText = primitive.Caption;
+			this.urlString = primitive.Url;
 		}
 
 		// ------------------------------------------------------------------------
@@ -79,7 +81,22 @@ namespace Infragistics.UltraChart.Render
 		// ------------------------------------------------------------------------
 		internal void CreateFile(Infragistics.Win.UltraWinChart.UltraChart chartControl, HtmlTextWriter output, int width, int height, string eventName)
 		{
-			throw new NotSupportedException();
+			this.chartControl = chartControl;
+			this.eventFunctionName = eventName;
+			string fileName = SetSvgExtension(chartControl.ImageFileName);
+
+			// Namespaces stay off so that prefixed names such as xlink:href can be written as
+			// they are; the root declares both prefixes.
+			this.svgTextWriter = new XmlTextWriter(fileName, System.Text.Encoding.UTF8);
+			this.svgTextWriter.Namespaces = false;
+			this.svgTextWriter.WriteStartDocument();
+			this.svgTextWriter.WriteStartElement("svg");
+			this.svgTextWriter.WriteAttributeString("xmlns", "http://www.w3.org/2000/svg");
+			this.svgTextWriter.WriteAttributeString("xmlns:xlink", "http://www.w3.org/1999/xlink");
+			this.svgTextWriter.WriteAttributeString("width", width.ToString(CultureInfo.InvariantCulture));
+			this.svgTextWriter.WriteAttributeString("height", height.ToString(CultureInfo.InvariantCulture));
+
+			this.CreateTag(chartControl, output, fileName, width, height);
 		}
 
 		// ------------------------------------------------------------------------
@@ -100,7 +117,12 @@ namespace Infragistics.UltraChart.Render
 		// ------------------------------------------------------------------------
 		private void CreateTag(Infragistics.Win.UltraWinChart.UltraChart chartControl, HtmlTextWriter output, string fileName, int width, int height)
 		{
-			throw new NotSupportedException();
+			output.AddAttribute(HtmlTextWriterAttribute.Src, fileName);
+			output.AddAttribute(HtmlTextWriterAttribute.Type, "image/svg+xml");
+			output.AddAttribute(HtmlTextWriterAttribute.Width, width.ToString(CultureInfo.InvariantCulture));
+			output.AddAttribute(HtmlTextWriterAttribute.Height, height.ToString(CultureInfo.InvariantCulture));
+			output.RenderBeginTag("embed");
+			output.RenderEndTag();
 		}
 
 		// ------------------------------------------------------------------------

@@ -22,6 +22,26 @@ namespace Infragistics.UltraChart.Core.Primitives
 		private PaintElement pe = new PaintElement();
 
 		/// <summary>
+		/// The tooltip text of the primitive.
+		/// </summary>
+		public string Caption
+		{
+			get { return this.caption; }
+			set { this.caption = value; }
+		}
+		private string caption = "";
+
+		/// <summary>
+		/// The link the primitive opens when clicked; empty for none.
+		/// </summary>
+		public string Url
+		{
+			get { return this.url; }
+			set { this.url = value; }
+		}
+		private string url = "";
+
+		/// <summary>
 		/// The rectangle the primitive covers.
 		/// </summary>
 		public abstract Rectangle Bounds
