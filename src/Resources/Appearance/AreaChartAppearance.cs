@@ -169,19 +169,17 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		/// Returns whether to serialize or provides the default.
 		/// </summary>
 		/// <returns>Returns whether to serialize or provides the default.</returns>	
-		protected bool ShouldSerializeDrawStyle()
+		protected bool ShouldSerializeLineDrawStyle()
 		{
-			// This method and ResetDrawStyle are named after DrawStyle rather than the property
-			// LineDrawStyle. Because of that, the designer's name-based ShouldSerialize/Reset
-			// lookup does not pair them with LineDrawStyle, and they are only reached through
-			// ShouldSerialize() here.
+			// Named after the property, so that the designer's name-based ShouldSerialize/Reset
+			// lookup pairs this method and ResetLineDrawStyle with LineDrawStyle.
 			return (this.drawStyle != DefaultConstants.D_AreaChartDrawStyle);
 		}
 		
 		/// <summary>
 		/// Resets the property
 		/// </summary>		
-		public void ResetDrawStyle()
+		public void ResetLineDrawStyle()
 		{
 			this.LineDrawStyle = DefaultConstants.D_AreaChartDrawStyle;
 		}
@@ -316,7 +314,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		{
 			// True if any single property differs from its default, letting the designer skip an
 			// all-default appearance.
-			return ( this.ShouldSerializeDrawStyle() || this.ShouldSerializeLineEndCapStyle() || this.ShouldSerializeLineStartCapStyle() ||
+			return ( this.ShouldSerializeLineDrawStyle() || this.ShouldSerializeLineEndCapStyle() || this.ShouldSerializeLineStartCapStyle() ||
 				this.ShouldSerializeLineThickness() || this.ShouldSerializeMidPointAnchors() || this.ShouldSerializeNullHandling() ||
 				this.ShouldSerializeChartText() );
 		}

@@ -109,7 +109,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 
 		internal static readonly int D_LineChartThickness = 2;
 		internal static readonly int D_ColumnSpacing = 0;
-		internal static readonly int D_SeriesSpacing = 1;
+		internal static readonly int D_SeriesSpacing = 0;
 		internal static readonly int D_SpacingMax = 10;
 
 		internal static readonly bool D_AxisVisible = true;
