@@ -69,7 +69,7 @@ namespace Infragistics.UltraChart.Resources.Editor
 						_designForm.Text = SR.GetString("SR_20053_2");
 						// Force window handle create without showing the form: a form shown before
 						// ShowDialog stays disabled in the dialog under Mono.
-						_designForm.CreateControl();
+						IntPtr handle = _designForm.Handle;
 						// Zero opacity keeps the handle-created form invisible while controls are
 						// added and the selection is set.
 						_designForm.Opacity = 0;
