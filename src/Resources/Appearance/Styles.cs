@@ -53,7 +53,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 	}
 
 	/// <summary>
-	/// How a text is drawn: its font, colour and alignment in its rectangle.
+	/// How a text is drawn: its font and its alignment in its rectangle.
 	/// </summary>
 	[Serializable]
 	[TypeConverter(typeof(ExpandableObjectConverter))]
@@ -65,13 +65,6 @@ namespace Infragistics.UltraChart.Resources.Appearance
 			set { this.font = value; }
 		}
 		private Font font = new Font(FontFamily.GenericSansSerif, 8.25f);
-
-		public Color FontColor
-		{
-			get { return this.fontColor; }
-			set { this.fontColor = value; }
-		}
-		private Color fontColor = Color.Black;
 
 		public StringAlignment HorizontalAlign
 		{
