@@ -16,25 +16,6 @@ namespace Chart.Tests
 {
 	public class AppearanceTests
 	{
-		// Counts what reaches the chart control: repaints, layouts and update notices.
-		private static string Reaching(UltraChart chart, Action act)
-		{
-			int repaints = 0, layouts = 0, updates = 0;
-			chart.Size = new Size(100, 100);
-			chart.CreateControl();
-			InvalidateEventHandler repaint = delegate { repaints++; };
-			LayoutEventHandler layout = delegate { layouts++; };
-			EventHandler update = delegate { updates++; };
-			chart.Invalidated += repaint;
-			chart.Layout += layout;
-			chart.Updated += update;
-			act();
-			chart.Invalidated -= repaint;
-			chart.Layout -= layout;
-			chart.Updated -= update;
-			return repaints + " " + layouts + " " + updates;
-		}
-
 		private static object Call(object target, string method)
 		{
 			return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(target, null);
@@ -49,12 +30,12 @@ namespace Chart.Tests
 			AnnotationsAppearance annotations = new AnnotationsAppearance(chart);
 			OverrideAppearance overrides = new OverrideAppearance(chart);
 
-			Assert.Equal("1 0 1", Reaching(chart, delegate { area.LineThickness = 3; }));
-			Assert.Equal("1 1 1", Reaching(chart, delegate { axis.Extent = 100; }));
-			Assert.Equal("1 0 0", Reaching(chart, delegate { annotations.Visible = false; }));
-			Assert.Equal("1 0 0", Reaching(chart, delegate { overrides.Enabled = false; }));
+			Assert.Equal(new int[] { 1, 0, 1 }, GridContext.Reaching(chart, delegate { area.LineThickness = 3; }));
+			Assert.Equal(new int[] { 1, 1, 1 }, GridContext.Reaching(chart, delegate { axis.Extent = 100; }));
+			Assert.Equal(new int[] { 1, 0, 0 }, GridContext.Reaching(chart, delegate { annotations.Visible = false; }));
+			Assert.Equal(new int[] { 1, 0, 0 }, GridContext.Reaching(chart, delegate { overrides.Enabled = false; }));
 			area.SetNoUpdate(true);
-			Assert.Equal("0 0 0", Reaching(chart, delegate { area.LineThickness = 4; }));
+			Assert.Equal(new int[] { 0, 0, 0 }, GridContext.Reaching(chart, delegate { area.LineThickness = 4; }));
 
 			AxisAppearance alone = new AxisAppearance(null, AxisNumber.Y_Axis);
 			alone.Extent = 10;

@@ -18,18 +18,6 @@ namespace Chart.Tests
 {
 	public class EditorTests
 	{
-		private static int CountRepaints(UltraChart chart, Action act)
-		{
-			int repaints = 0;
-			InvalidateEventHandler count = delegate { repaints++; };
-			chart.Size = new Size(100, 100);
-			chart.CreateControl();
-			chart.Invalidated += count;
-			act();
-			chart.Invalidated -= count;
-			return repaints;
-		}
-
 		[Fact]
 		public void EachResourceLoadingControlAndFormConstructsAndShows()
 		{
@@ -73,7 +61,7 @@ namespace Chart.Tests
 				Assert.Single(list.Items);
 			});
 
-			int repaints = CountRepaints(chart, delegate { Assert.Same(composite.ChartAreas, grid.Edit(grid.Editor(), composite.ChartAreas)); });
+			int repaints = GridContext.Reaching(chart, delegate { Assert.Same(composite.ChartAreas, grid.Edit(grid.Editor(), composite.ChartAreas)); })[0];
 
 			Assert.Equal("ChartAreaCollectionEditor", grid.Editor().GetType().Name);
 			ChartArea area = Assert.IsType<ChartArea>(Assert.Single(composite.ChartAreas));
@@ -239,7 +227,7 @@ namespace Chart.Tests
 			});
 
 			bool[] values = null;
-			int repaints = CountRepaints(chart, delegate { values = (bool[])grid.Edit(new AxesVisiblityEditor(), new bool[6]); });
+			int repaints = GridContext.Reaching(chart, delegate { values = (bool[])grid.Edit(new AxesVisiblityEditor(), new bool[6]); })[0];
 
 			Assert.Equal(new bool[] { false, true, false, false, true, false }, values);
 			Assert.Equal(1, grid.Closes);

@@ -69,6 +69,27 @@ namespace Chart.Tests
 			return dialog.ShowDialog();
 		}
 
+		/// <summary>
+		/// Counts what an action makes reach the chart control: repaints, layouts and update notices.
+		/// </summary>
+		public static int[] Reaching(Infragistics.Win.UltraWinChart.UltraChart chart, Action act)
+		{
+			int[] counts = new int[3];
+			chart.Size = new System.Drawing.Size(100, 100);
+			chart.CreateControl();
+			InvalidateEventHandler repaint = delegate { counts[0]++; };
+			LayoutEventHandler layout = delegate { counts[1]++; };
+			EventHandler update = delegate { counts[2]++; };
+			chart.Invalidated += repaint;
+			chart.Layout += layout;
+			chart.Updated += update;
+			act();
+			chart.Invalidated -= repaint;
+			chart.Layout -= layout;
+			chart.Updated -= update;
+			return counts;
+		}
+
 		public static object Field(object target, string name)
 		{
 			for (Type type = target.GetType(); type != null; type = type.BaseType)
