@@ -77,6 +77,7 @@ namespace Chart.Tests
 			ChartArea area = new ChartArea(chart);
 			GridContext grid = new GridContext(area, "Axes", delegate(Control form)
 			{
+				Assert.Equal(new Size(624, 405), form.ClientSize);
 				ContextMenu menu = (ContextMenu)GridContext.Field(form, "addTypeMenu");
 				menu.MenuItems[1].PerformClick();
 				menu.MenuItems[0].PerformClick();

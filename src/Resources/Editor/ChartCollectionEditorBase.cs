@@ -101,6 +101,9 @@ namespace Infragistics.UltraChart.Resources.Editor
 		public ChartCollectionEditorBaseForm(IChartCollection collection, PropertyDescriptor property)
 		{
 			this.collection = collection;
+			// The subclasses set AutoScaleBaseSize 5x13; where the font measures otherwise (Mono),
+			// the form scales on load and Mono's PropertyGrid then loses its editor buttons.
+			this.AutoScale = false;
 			this.ClientSize = new Size(624, 405);
 			this.StartPosition = FormStartPosition.CenterParent;
 
