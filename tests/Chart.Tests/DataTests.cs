@@ -90,11 +90,11 @@ namespace Chart.Tests
 		private static DataTable PriceTable()
 		{
 			DataTable table = new DataTable("prices");
-			foreach (string name in new string[] { "Date", "Open", "High", "Low", "Close", "Volume" })
+			foreach (string name in new string[] { "Date", "Open", "High", "Low", "Close", "Volume", "Name" })
 				table.Columns.Add(name, typeof(string));
-			table.Rows.Add("2026-03-02", "10", "12", "8", "11", "1000");
-			table.Rows.Add("2026-03-01", "9.5", "not a number", "7", "10", "500");
-			table.Rows.Add("2026-03-03", "11", "13", "10", "12.5", "1500");
+			table.Rows.Add("2026-03-02", "10", "12", "8", "11", "1000", "mon");
+			table.Rows.Add("2026-03-01", "9.5", "not a number", "7", "10", "500", "sun");
+			table.Rows.Add("2026-03-03", "11", "13", "10", "12.5", "1500", "tue");
 			return table;
 		}
 
@@ -123,14 +123,18 @@ namespace Chart.Tests
 				CandleSeries fromTable = new CandleSeries();
 				fromTable.DataBind(PriceTable(), "Close", "Date", "High", "Low", "Open", "Volume");
 				AssertBound(fromTable);
+				Assert.Equal("", fromTable.Points[0].Label);
 
 				DataSet set = new DataSet();
 				set.Tables.Add(new DataTable("empty"));
 				set.Tables.Add(PriceTable());
 				CandleSeries fromSet = new CandleSeries();
-				fromSet.DataBind(set, 1, "Close", "Date", "High", "Low", "Open", "Volume", "Date");
+				fromSet.DataBind(set, 1, "Close", "Date", "High", "Low", "Open", "Volume", "Name");
 				AssertBound(fromSet);
-				Assert.Equal("Date", fromSet.Data.LabelColumn);
+				Assert.Equal("sun", fromSet.Points[1].Label);
+
+				fromTable.DataBind(PriceTable(), "Close", "Date", "High", "Low", "Open", "Volume", "Name");
+				Assert.Equal("mon", fromTable.Points[0].Label);
 			}
 			finally
 			{

@@ -140,6 +140,9 @@ namespace Infragistics.UltraChart.Resources.Appearance
 					newPoint.High = highValue;
 					newPoint.Close = closeValue;
 					newPoint.Volume = volumeValue;
+					// Without a label column the point keeps its default label.
+					if ( this.Data.LabelColumn != null && this.Data.LabelColumn.Length > 0 )
+						newPoint.Label = table.Rows[index][this.Data.LabelColumn].ToString();
 					// Flags the point as coming from the bound table rather than added by hand.
 					newPoint.DataBound = true;
 
