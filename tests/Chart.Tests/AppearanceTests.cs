@@ -71,7 +71,6 @@ namespace Chart.Tests
 			AxisAppearance axis = new AxisAppearance();
 			axis.RangeType = AxisRangeType.Custom;
 			Assert.Throws<ArgumentOutOfRangeException>(() => axis.NumericAxisType = NumericAxisType.Logarithmic);
-			axis.NumericAxisType = NumericAxisType.Linear;
 			Assert.Equal(NumericAxisType.Linear, axis.NumericAxisType);
 
 			axis.RangeMin = 1;

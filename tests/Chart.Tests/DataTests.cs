@@ -20,7 +20,7 @@ namespace Chart.Tests
 		public void EveryPointKindIsAddedAndClonedDeeply()
 		{
 			CandleDataPointCollection candles = new CandleDataPointCollection();
-			candles.Add(new CandleDataPoint(new DateTime(2026, 1, 2), 1, 2, 3, 0.5, 100, "c", false));
+			candles.Add(new CandleDataPoint(new DateTime(2026, 1, 2), 1, 2, 3, 0.5, 100, "c", true));
 			NumericDataPointCollection numbers = new NumericDataPointCollection();
 			numbers.Add(new NumericDataPoint(4, "n", true));
 			NumericTimeDataPointCollection times = new NumericTimeDataPointCollection();
@@ -50,7 +50,10 @@ namespace Chart.Tests
 					Assert.Equal(Color.Red, cloned.PE.Fill);
 				}
 			}
-			Assert.Equal(3, candles.Clone()[0].High);
+			CandleDataPoint candle = candles.Clone()[0];
+			Assert.Equal(3, candle.High);
+			Assert.Equal("c", candle.Label);
+			Assert.True(candle.Empty);
 			Assert.True(numbers.Clone()[0].Empty);
 			Assert.Equal(10, xyzs.Clone()[0].ValueZ);
 			Assert.Equal("owner", entries.Clone()[0].Owner);

@@ -251,9 +251,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		/// </summary>		
 		public void ResetNullHandling()
 		{
-			// Unlike the other Reset methods, this one assigns the field directly, so no UpdateAll
-			// refresh happens.
-			this.nullHandling = DefaultConstants.D_NullHandler;
+			this.NullHandling = DefaultConstants.D_NullHandler;
 		}
 		#endregion Public Properties
 

@@ -243,11 +243,11 @@ namespace Infragistics.UltraChart.Resources.Appearance
 					UpdateAll(true,true);
 					return;
 				}
-				// The new type is stored before validation. If the custom range is not positive,
-				// validForLog throws and the axis is left set to the new type without a redraw.
-				_NumericAxisType = value;
+				// The new type is stored only after validation. If the custom range is not
+				// positive, validForLog throws and the axis keeps its old type.
 				if(this.validForLog(value))
 				{
+					_NumericAxisType = value;
 					if (component != null)
 					{
 						// Demo data is only regenerated when switching to logarithmic; other

@@ -149,8 +149,8 @@ namespace Infragistics.UltraChart.Resources.Appearance
 
 		/// <summary>
 		/// Starts from a default point (current date, zeros, empty label, not empty), then copies
-		/// date, prices and volume. PE is cloned so the copy's appearance can change without
-		/// touching this point.
+		/// date, prices, volume, the empty flag and the label. PE is cloned so the copy's
+		/// appearance can change without touching this point.
 		/// </summary>
 		public CandleDataPoint Clone()
 		{
@@ -161,6 +161,8 @@ namespace Infragistics.UltraChart.Resources.Appearance
 			point.High = this.High;
 			point.Low = this.Low;
 			point.Volume = this.Volume;
+			point.Empty = this.Empty;
+			point.Label = this.Label;
 			point.PE = this.PE.Clone();
 			return point;
 		}

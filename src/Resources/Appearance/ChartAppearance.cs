@@ -38,13 +38,11 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		private string logMsg = String.Empty;
 
 
-		/// <summary>
-		/// Only the first range message is localized here; the E6 message and logMsg keep their
-		/// initial values.
-		/// </summary>
 		public ChartAppearance()
 		{
 			propOutOfRangeMsg = SR.GetString("SR_189");
+			propOutOfRangeMsg2 = SR.GetString("SR_247");
+			logMsg = SR.GetString("SR_248");
 		}
 		public ChartAppearance(IChartComponent component)
 		{

@@ -143,9 +143,9 @@ namespace Infragistics.UltraChart.Resources.Appearance
 			/// <returns>true if this converter can perform the conversion; otherwise, false.</returns>
 			public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
 			{
-				// Claims every source type. Actual conversion still goes through the base
-				// ExpandableObjectConverter.
-				return true;
+				// Conversion goes through the base ExpandableObjectConverter, so only what it
+				// converts is claimed.
+				return base.CanConvertFrom(context, sourceType);
 			}
 			#endregion // CanConvertFrom
 		}

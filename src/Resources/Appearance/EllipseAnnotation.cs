@@ -263,17 +263,13 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		}
 		PaintElement _pE;
 
-		/// <summary>
-		/// TextStyle is shared with the copy, not cloned, so later edits to one copy's text style
-		/// show in the other.
-		/// </summary>
 		public override Annotation Clone()
 		{
 			EllipseAnnotation retVal = new EllipseAnnotation();
 			
 			retVal.Text = this.Text;
 			if ( this.TextStyle != null )
-				retVal.TextStyle = this.TextStyle;
+				retVal.TextStyle = this.TextStyle.Clone();
 
 			retVal.Height = this.Height;
 			if ( null != this.Location )

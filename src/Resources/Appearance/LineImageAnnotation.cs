@@ -142,7 +142,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected bool ShouldSerializeLineStyle() 
 		{
-			return this.LineStyle.ShouldSerialize();
+			return this.LineStyle != null && this.LineStyle.ShouldSerialize();
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -79,6 +79,11 @@ namespace Infragistics.UltraChart.Resources.Appearance
 			set { this.verticalAlign = value; }
 		}
 		private StringAlignment verticalAlign = StringAlignment.Near;
+
+		public LabelStyle Clone()
+		{
+			return (LabelStyle)this.MemberwiseClone();
+		}
 	}
 
 	/// <summary>
