@@ -135,7 +135,7 @@ namespace Chart.Tests
 			Assert.Same(second, layer.ChartArea);
 			Assert.Equal(1, pickArea.Closes);
 			GridContext closeArea = new GridContext(layer, "ChartArea", delegate(Control list) { Assert.Equal(2, ((ListBox)list).Items.Count); });
-			Assert.Null(closeArea.Edit(closeArea.Editor(), second));
+			Assert.Same(second, closeArea.Edit(closeArea.Editor(), second));
 
 			GridContext pickAxis = new GridContext(layer, "AxisY", delegate(Control list) { ((ListBox)list).SelectedIndex = 1; });
 			layer.AxisY = (AxisItem)pickAxis.Edit(pickAxis.Editor(), null);
@@ -222,15 +222,16 @@ namespace Chart.Tests
 			UltraChart chart = new UltraChart();
 			GridContext grid = new GridContext(chart, null, delegate(Control control)
 			{
+				Assert.True(((CheckBox)GridContext.Field(control, "checkBox1")).Checked);
 				((CheckBox)GridContext.Field(control, "checkBox2")).Checked = true;
 				((CheckBox)GridContext.Field(control, "checkBox5")).Checked = true;
 				GridContext.Click(control, "OK");
 			});
 
 			bool[] values = null;
-			int repaints = GridContext.Reaching(chart, delegate { values = (bool[])grid.Edit(new AxesVisiblityEditor(), new bool[6]); })[0];
+			int repaints = GridContext.Reaching(chart, delegate { values = (bool[])grid.Edit(new AxesVisiblityEditor(), new bool[] { true, false, false, false, false, false }); })[0];
 
-			Assert.Equal(new bool[] { false, true, false, false, true, false }, values);
+			Assert.Equal(new bool[] { true, true, false, false, true, false }, values);
 			Assert.Equal(1, grid.Closes);
 			Assert.True(repaints >= 1);
 		}

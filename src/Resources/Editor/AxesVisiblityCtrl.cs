@@ -171,10 +171,17 @@ namespace Infragistics.UltraChart.Resources.Editor
 
         /// <summary>
         /// The array is kept by reference, so check-box changes write straight into the caller's
-        /// array. A value that is not a bool[] throws on the cast.
+        /// array; the check boxes start from its values. A value that is not a bool[] throws on
+        /// the cast.
         /// </summary>
         public override void SetValue(object val) {
             values = (bool[])val;
+            checkBox1.Checked = values[0];
+            checkBox2.Checked = values[1];
+            checkBox3.Checked = values[2];
+            checkBox4.Checked = values[3];
+            checkBox5.Checked = values[4];
+            checkBox6.Checked = values[5];
         }
         public override object GetValue() {
             return values;

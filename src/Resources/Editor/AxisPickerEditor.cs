@@ -52,7 +52,10 @@ namespace Infragistics.UltraChart.Resources.Editor {
 				ChartLayerAppearance cla = context.Instance as ChartLayerAppearance;
 				if (this.EditorService != null && cla != null && cla.ChartArea != null && cla.ChartArea.Axes != null) {
 					// A new list box for each edit, so items and handlers from earlier edits do
-					// not carry over.
+					// not carry over; the earlier one is released.
+					if (AxesListBox != null) {
+						AxesListBox.Dispose();
+					}
 					AxesListBox = new System.Windows.Forms.ListBox();
 					foreach (AxisItem axis in cla.ChartArea.Axes) {
 						AxesListBox.Items.Add(axis);

@@ -52,6 +52,8 @@ namespace Infragistics.UltraChart.Resources.Editor
 					// for Composite. Any other type throws InvalidCastException.
 					Infragistics.UltraChart.Resources.Appearance.CompositeChartAppearance cca = (Infragistics.UltraChart.Resources.Appearance.CompositeChartAppearance)ptsrv.ChartComponent.GetChartAppearance(Infragistics.UltraChart.Resources.Appearance.ChartAppearanceTypes.Composite);
 					Infragistics.UltraChart.Resources.Appearance.ChartAreaCollection chartAreas = cca.ChartAreas;
+					if (ChartAreasListBox != null)
+						ChartAreasListBox.Dispose();
 					ChartAreasListBox = new ListBox();
 					foreach (Infragistics.UltraChart.Resources.Appearance.ChartArea ca in chartAreas)
 					{
@@ -62,8 +64,8 @@ namespace Infragistics.UltraChart.Resources.Editor
                     
 					// Drop the dropdown
 					this.EditorService.DropDownControl(ChartAreasListBox);
-					// Closing without a pick returns null here, not the previous value.
-					return this.ChartAreasListBox.SelectedItem;					
+					// Closing without a pick keeps the previous value.
+					return this.ChartAreasListBox.SelectedItem != null ? this.ChartAreasListBox.SelectedItem : value;
 				}
 			}
 			return base.EditValue (context, provider, value);

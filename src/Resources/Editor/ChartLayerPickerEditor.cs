@@ -28,7 +28,8 @@ namespace Infragistics.UltraChart.Resources.Editor
 	public class ChartLayerPickerEditor : UITypeEditor
 	{
 		/// <summary>
-		/// Held in a field so OkButtonClick can close the dialog; each EditValue call replaces it.
+		/// Held in a field so OkButtonClick can close the dialog; each EditValue call replaces it
+		/// and disposes it once the dialog is closed.
 		/// </summary>
 		private Form _designForm;
 
@@ -115,6 +116,7 @@ namespace Infragistics.UltraChart.Resources.Editor
 							}
 
 						}
+						_designForm.Dispose();
 					}
 				}
 			}

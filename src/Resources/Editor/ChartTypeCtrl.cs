@@ -236,6 +236,10 @@ namespace Infragistics.UltraChart.Resources.Editor
 				{
 					components.Dispose();
 				}
+				if (tooltip != null) 
+				{
+					tooltip.Dispose();
+				}
 			}
 			base.Dispose( disposing );
 		}

@@ -53,13 +53,13 @@ namespace Infragistics.UltraChart.Resources.Editor {
 					EditorControl.Context = context;
 					EditorControl.SetValue(val);
 					edSvc.DropDownControl(EditorControl);
+					return EditorControl.GetValue();
 				}
 
 			}
 
-			// This is reached even when no drop-down was shown. The control's last stored value is
-			// then the result.
-			return EditorControl.GetValue();
+			// No drop-down was shown, so the value comes back unchanged.
+			return val;
 		}
 		public override UITypeEditorEditStyle GetEditStyle(ITypeDescriptorContext context) {
 			return UITypeEditorEditStyle.DropDown;
