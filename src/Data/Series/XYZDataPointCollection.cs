@@ -73,7 +73,7 @@ namespace Infragistics.UltraChart.Data.Series
 
 			for (int x = 0; x < this.Count; x++)
 			{
-				collection.Add (this[x].Clone() as XYZDataPoint);
+				collection.Add (this[x].Clone());
 			}
 
 			return collection;

@@ -101,8 +101,8 @@ namespace Infragistics.UltraChart.Resources.Editor
 		/// </summary>
 		protected override void OnLoaded()
 		{
-			((MenuItem)this.addTypeMenu.MenuItems[0]).Click += new EventHandler(AddItemClick);
-			((MenuItem)this.addTypeMenu.MenuItems[1]).Click += new EventHandler(AddItemClick);
+			this.addTypeMenu.MenuItems[0].Click += new EventHandler(AddItemClick);
+			this.addTypeMenu.MenuItems[1].Click += new EventHandler(AddItemClick);
 
 		}
 		

@@ -185,7 +185,7 @@ namespace Infragistics.UltraChart.Resources.Editor
 			tooltip.InitialDelay = 10;
 			for (int j = 0; j < this.tabControl1.TabPages.Count; j++ )
 			{
-				TabPage tp = this.tabControl1.TabPages[j] as TabPage;
+				TabPage tp = this.tabControl1.TabPages[j];
 
 				// TabPageManager keeps every page in designer order (All, Composite, Line, XY,
 				// Bar, Other) so ResetTabs can restore pages that SetComposite removed. The list
