@@ -77,15 +77,11 @@ namespace Infragistics.UltraChart.Resources.Appearance
 
 			// Looks up the public parameterless constructor of the runtime type. A subclass
 			// without one gets a null constructor.
-			ConstructorInfo ci;
-			Type[] types = new Type[0];
-			ci = t.GetConstructor(types);
+			ConstructorInfo constructor = t.GetConstructor(new Type[0]);
 
-			ConstructorInfo constructor = ci;
-			object[] objects = new object[0];
 			// Passing false marks the descriptor as incomplete, so the serializer also writes the
 			// individual properties after construction.
-			return new InstanceDescriptor(constructor, objects, false);
+			return new InstanceDescriptor(constructor, new object[0], false);
 		}
 		#endregion // CreateInstanceDescriptor
 		#endregion Protected Methods

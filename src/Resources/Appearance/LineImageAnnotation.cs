@@ -228,8 +228,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 				{
 					try
 					{
-						Image retVal = Image.FromFile( this._imagePath );
-						return retVal;
+						return Image.FromFile( this._imagePath );
 					}
 					catch ( ArgumentException argEx )
 					{
