@@ -44,12 +44,9 @@ namespace Infragistics.UltraChart.Resources.Appearance
 			propOutOfRangeMsg2 = SR.GetString("SR_247");
 			logMsg = SR.GetString("SR_248");
 		}
-		public ChartAppearance(IChartComponent component)
+		public ChartAppearance(IChartComponent component) : this()
 		{
 			this.component  = component;
-			propOutOfRangeMsg = SR.GetString("SR_189");
-			propOutOfRangeMsg2 = SR.GetString("SR_247");
-			logMsg = SR.GetString("SR_248");
 		}
 
 		/// <summary>
