@@ -48,11 +48,9 @@ namespace Infragistics.UltraChart.Data
 		/// <returns>index of the newly added GanttTimeEntry object into this collection</returns>
 		public int Add (GanttTimeEntry timeEntry)
 		{
-			// The ItemAdded notification is raised only after the insert, so listeners receive the
-			// index the entry actually got.
-			int index = this.List.Add (timeEntry);
-			this.OnListChanged (System.ComponentModel.ListChangedType.ItemAdded, index);
-			return index;
+			// AddPoint raises ItemAdded only after the insert, so listeners receive the index the
+			// entry actually got.
+			return this.AddPoint (timeEntry);
 		}
 
 		/// <summary>
